@@ -30,7 +30,7 @@ namespace org.altbeacon.beacon {
 		int mRssiMeasurementCount;
 		int mPacketCount;
 
-		protected Beacon ()
+		protected internal Beacon ()
 		{
 		}
 
