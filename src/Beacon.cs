@@ -1279,8 +1279,21 @@ namespace QuabeLia.BoundBeacon {
 			return 0;
 		}
 
-		public void WriteToParcel (global::Android.OS.Parcel? p, global::Android.OS.ParcelableWriteFlags f)
+		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='org.altbeacon.beacon']/class[@name='Beacon']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+		public unsafe void WriteToParcel (global::Android.OS.Parcel? p, global::Android.OS.ParcelableWriteFlags f)
 		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p);
+				// The flags travel as the plain int that Java's writeToParcel takes.
+				__args [1] = new JValue ((int) f);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+			} finally {
+			}
 		}
 	}
 }
