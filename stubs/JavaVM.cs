@@ -185,9 +185,53 @@ namespace Android.Runtime {
 		internal static object? FromJava (object? value, Type type) =>
 			value == null || value is string || type.IsPrimitive ? value : GetObject (ToHandle (value), type);
 
+		// The Java peer of an object made in .NET: for a .NET implementation of a bound interface, a
+		// Java object implementing the Java interface that calls back into .NET (see JavaPeerProxy).
 		internal static IntPtr NewJavaPeer (IJavaObject managed)
 		{
+			foreach (var type in managed.GetType ().GetInterfaces ()) {
+				var javaType = type.GetCustomAttribute<RegisterAttribute> () is { } register ? FindClass (register.Name) : null;
+				if (javaType is { IsInterface: true }) {
+					var proxy = (JavaPeerProxy) DispatchProxy.Create (javaType, typeof (JavaPeerProxy));
+					proxy.Peer = managed;
+					return ToHandle (proxy);
+				}
+			}
 			return ToHandle (new object ());
 		}
+
+		// A Java call on such a peer goes as JNI would: to the managed interface member [Register]ed
+		// with that Java name and signature, through its connector's delegate, with JNI arguments.
+		internal static object? CallManaged (JavaPeerProxy proxy, MethodInfo method, object?[] args)
+		{
+			var signature = Descriptor (method);
+			var register = proxy.Peer!.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ())
+				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
+				.FirstOrDefault (r => r != null && r.Name == method.Name && r.Signature == signature)
+				?? throw new MissingMethodException ($"{proxy.Peer.GetType ()} has no member registered as {method.Name}{signature}");
+			var connector = register.Connector!.Split (':', 2);
+			var handler = (Delegate) Type.GetType (connector [1], true)!
+				.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
+			var parameters = method.GetParameters ();
+			var jniArgs = new object? [args.Length + 2];
+			jniArgs [0] = IntPtr.Zero;
+			jniArgs [1] = ToHandle (proxy);
+			for (int i = 0; i < args.Length; i++)
+				jniArgs [i + 2] = parameters [i].ParameterType.IsPrimitive ? args [i] : ToHandle (args [i]);
+			object? result;
+			try {
+				result = handler.DynamicInvoke (jniArgs);
+			} catch (TargetInvocationException e) {
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Throw (e.InnerException!);
+				throw;
+			}
+			return method.ReturnType.IsPrimitive || result == null ? result : Resolve ((IntPtr) result);
+		}
+	}
+
+	internal class JavaPeerProxy : DispatchProxy {
+		internal IJavaObject? Peer;
+
+		protected override object? Invoke (MethodInfo? targetMethod, object?[]? args) => JavaVM.CallManaged (this, targetMethod!, args ?? new object? [0]);
 	}
 }
