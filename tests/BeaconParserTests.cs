@@ -134,6 +134,11 @@ namespace QuabeLia.BoundBeacon.Tests {
 			Assert.Equal (beacon, parsed);
 			Assert.Equal (-59, parsed.TxPower);
 			Assert.Equal (new [] { 7L }, Longs ((System.Collections.IList) parsed.DataFields));
+
+			var secondIdOnly = parser.GetBeaconAdvertisementData (new Beacon.Builder ().SetId2 ("1").Build ())!;
+			Assert.Equal (advertisement.Length, secondIdOnly.Length);
+			Assert.Equal (new byte [16], secondIdOnly [2..18]);
+			Assert.Equal (new byte [] { 0, 1, 0, 0, 0, 0 }, secondIdOnly [^6..]);
 		}
 
 		[Fact]

@@ -48,6 +48,10 @@ namespace QuabeLia.BoundBeacon.Tests {
 
 			Assert.Equal (-50, copy.RunningAverageRssi);
 			Assert.Null (copy.BluetoothAddress);
+
+			var secondOnly = ThroughParcel (new Beacon.Builder ().SetId2 ("1").Build ());
+			Assert.Null (secondOnly.Id1);
+			Assert.Equal ("1", secondOnly.Id2!.ToString ());
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace org.altbeacon.beacon {
 		// Reads back, in order, what writeToParcel writes.
 		protected Beacon (android.os.Parcel @in)
 		{
-			mIdentifiers = Enumerable.Range (0, @in.readInt ()).Select (_ => (object?) Identifier.parse (@in.readString ())).ToList ();
+			mIdentifiers = Enumerable.Range (0, @in.readInt ()).Select (_ => @in.readString () is { } id ? (object?) Identifier.parse (id) : null).ToList ();
 			mDataFields = Enumerable.Range (0, @in.readInt ()).Select (_ => (object?) @in.readLong ()).ToList ();
 			mExtraDataFields = Enumerable.Range (0, @in.readInt ()).Select (_ => (object?) @in.readLong ()).ToList ();
 			mTxPower = @in.readInt ();

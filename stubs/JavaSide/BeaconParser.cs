@@ -239,17 +239,17 @@ namespace org.altbeacon.beacon {
 		}
 
 		// The advertisement from layout offset 2 on: the bytes after the length, the AD type and the
-		// manufacturer code or service UUID.
+		// manufacturer code or service UUID. Identifiers and data fields the beacon lacks stay zero.
 		public byte[] getBeaconAdvertisementData (Beacon beacon)
 		{
-			var identifiers = beacon.mIdentifiers.Select (id => ((Identifier) id!).toByteArray ()).ToList ();
+			var identifiers = beacon.mIdentifiers.Select (id => ((Identifier?) id)?.toByteArray () ?? new byte [0]).ToList ();
 			int length = requiredLength ();
 			for (int i = 0; i < identifiers.Count && i < mIdentifierStartOffsets.Count; i++)
 				if ((bool) mIdentifierVariableLengthFlags [i]!)
 					length = Math.Max (length, (int) mIdentifierStartOffsets [i]! + identifiers [i].Length);
 			var advertisement = new byte [length - 2];
 			write (advertisement, mMatchingBeaconTypeCode!.Value, mMatchingBeaconTypeCodeStartOffset!.Value, mMatchingBeaconTypeCodeEndOffset!.Value, false);
-			for (int i = 0; i < mIdentifierStartOffsets.Count; i++) {
+			for (int i = 0; i < identifiers.Count && i < mIdentifierStartOffsets.Count; i++) {
 				var bytes = identifiers [i];
 				if ((bool) mIdentifierLittleEndianFlags [i]!)
 					Array.Reverse (bytes);
@@ -260,7 +260,7 @@ namespace org.altbeacon.beacon {
 			if (mPowerStartOffset != null)
 				advertisement [mPowerStartOffset.Value - 2] = (byte) (beacon.mTxPower - getPowerCorrection ());
 			var data = mExtraFrame == true ? beacon.mExtraDataFields : beacon.mDataFields;
-			for (int i = 0; i < mDataStartOffsets.Count; i++)
+			for (int i = 0; i < data.Count && i < mDataStartOffsets.Count; i++)
 				write (advertisement, (long) data [i]!, (int) mDataStartOffsets [i]!, (int) mDataEndOffsets [i]!, (bool) mDataLittleEndianFlags [i]!);
 			return advertisement;
 		}
