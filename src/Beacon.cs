@@ -665,7 +665,7 @@ namespace QuabeLia.BoundBeacon {
 		/// </summary>
 		public static unsafe bool HardwareEqualityEnforced {
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.altbeacon.beacon']/class[@name='Beacon']/method[@name='getHardwareEqualityEnforced' and count(parameter)=0]"
-			[Register ("getHardwareEqualityEnforced", "()Z", "GetGetHardwareEqualityEnforcedHandler")]
+			[Register ("getHardwareEqualityEnforced", "()Z", "")]
 			get {
 				if (id_getHardwareEqualityEnforced == IntPtr.Zero)
 					id_getHardwareEqualityEnforced = JNIEnv.GetStaticMethodID (class_ref, "getHardwareEqualityEnforced", "()Z");
@@ -675,7 +675,7 @@ namespace QuabeLia.BoundBeacon {
 			}
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='org.altbeacon.beacon']/class[@name='Beacon']/method[@name='setHardwareEqualityEnforced' and count(parameter)=1 and parameter[1][@type='boolean']]"
-			[Register ("setHardwareEqualityEnforced", "(Z)V", "GetSetHardwareEqualityEnforced_ZHandler")]
+			[Register ("setHardwareEqualityEnforced", "(Z)V", "")]
 			set {
 				if (id_setHardwareEqualityEnforced_Z == IntPtr.Zero)
 					id_setHardwareEqualityEnforced_Z = JNIEnv.GetStaticMethodID (class_ref, "setHardwareEqualityEnforced", "(Z)V");
